@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using Mono.Data.Sqlite;
 using WindowsFormsApplication4;
 using Xunit;
 
@@ -35,4 +38,21 @@ public class ZaidimoTestai
         Assert.Equal(" ", tekstas.spausdinti_zala(19, "A"));
     }
 
+    [Fact]
+    public void Baigtas_zaidimas_issaugomas()
+    {
+        string failas = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database1.mdf");
+        File.Delete(failas);
+        var forma = new Form3();
+        forma.Controls["textBox1"].Text = "Jonas";
+        foreach (int zala in new[] { 9, 16, 9, 16, 9 })
+            forma.ejimas(zala);
+        Assert.False(forma.Controls["button1"].Enabled);
+        using (var rysys = new SqliteConnection("Data Source=" + failas))
+        {
+            rysys.Open();
+            var skaityti = new SqliteCommand("SELECT score || '|' || player1 || '|' || player2 || '|' || count(*) FROM scoreID", rysys);
+            Assert.Equal("20:-7|Jonas||1", skaityti.ExecuteScalar());
+        }
+    }
 }
