@@ -30,13 +30,16 @@ namespace WindowsFormsApplication4
                 command.Parameters.AddWithValue("@player1", player1 ?? "");
                 command.Parameters.AddWithValue("@player2", player2 ?? "");
                 command.ExecuteNonQuery();
-                myConnection.Close();
 
             }
             catch (Exception exp)
             {
                 // Every failure, not only a failed connection, ends up at this same warning.
                 MessageBox.Show("Nepavyko prisijungti prie duomenų bazės", "Klaida", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                myConnection.Close();
             }
 
         }

@@ -28,8 +28,10 @@ namespace System.Data.SqlClient
             var prijungti = new SqliteCommand("ATTACH DATABASE @failas AS dbo", rysys);
             prijungti.Parameters.AddWithValue("@failas", failas);
             prijungti.ExecuteNonQuery();
+            prijungti.Dispose();
             if (naujas)
-                new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database1.sql")), rysys).ExecuteNonQuery();
+                using (var schema = new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database1.sql")), rysys))
+                    schema.ExecuteNonQuery();
         }
 
         public void Close()
@@ -51,7 +53,8 @@ namespace System.Data.SqlClient
 
         public int ExecuteNonQuery()
         {
-            return komanda.ExecuteNonQuery();
+            using (komanda)
+                return komanda.ExecuteNonQuery();
         }
     }
 }
