@@ -9,9 +9,8 @@ namespace WindowsFormsApplication4
     {
         public void Idet_highscore(int life1,int life2,string player1,string player2)
         {
-            string kitoks;
             // The score is stored as text "life1:life2", so 7 and 3 become "7:3".
-            kitoks = Convert.ToString(life1) + ":" + Convert.ToString(life2);
+            string rezultatas = Convert.ToString(life1) + ":" + Convert.ToString(life2);
 
             // Attaches the .mdf from the application's data directory to a per-user SQL Server
             // Express instance.
@@ -24,7 +23,7 @@ namespace WindowsFormsApplication4
                 // player2.
                 string syntaxInsert = "INSERT INTO dbo.scoreID  VALUES (@score, @player1, @player2)";
                 SqlCommand command = new SqlCommand(syntaxInsert, myConnection);
-                command.Parameters.AddWithValue("@score", kitoks);
+                command.Parameters.AddWithValue("@score", rezultatas);
                 // Null names are stored as empty strings, since AddWithValue with null sends no
                 // value.
                 command.Parameters.AddWithValue("@player1", player1 ?? "");
