@@ -31,7 +31,7 @@ namespace WindowsFormsApplication4
                 command.ExecuteNonQuery();
 
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 // Every failure, not only a failed connection, ends up at this same warning.
                 MessageBox.Show("Nepavyko prisijungti prie duomenų bazės", "Klaida", MessageBoxButtons.OK, MessageBoxIcon.Warning);
