@@ -82,7 +82,7 @@ namespace WindowsFormsApplication4
             {
                 // Returns " " rather than an empty string or null, so callers always get a
                 // non-null string.
-                return tekstas = " ";
+                return " ";
             }
             
         }
